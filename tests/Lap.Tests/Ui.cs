@@ -25,6 +25,7 @@ namespace Lap.Tests
         public void Dispose()
         {
             Directory.Delete(Folder, true);
+            Assert.Empty(MessageBoxes);
         }
 
         private SqliteConnection Open()
@@ -95,20 +96,20 @@ namespace Lap.Tests
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form open1 in new List<Form>(FormsOpen()))
+                T form = null;
+                foreach (Form open1 in FormsOpen())
                 {
                     if (open1.GetType().Name == "MessageBoxForm")
                     {
-                        MessageBoxes.Add(open1.Controls.Count > 0 ? open1.Text : "");
+                        FieldInfo text = open1.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        MessageBoxes.Add(text != null ? (string)text.GetValue(open1) : open1.Text);
                         open1.Close();
                     }
+                    else if (open1 is T && open1.Visible)
+                        form = (T)open1;
                 }
-                T form = null;
-                foreach (Form open1 in FormsOpen())
-                    if (open1 is T && open1.Visible) form = (T)open1;
                 if (form == null || bShown) return;
                 bShown = true;
-                timer.Stop();
                 try { act(form); }
                 catch (Exception ex) { error = ex; }
                 if (!form.IsDisposed && form.Visible) form.Close();

@@ -1,0 +1,49 @@
+using System.Reflection;
+using System.Windows.Forms;
+using Lap.Forms;
+using Xunit;
+
+namespace Lap.Tests
+{
+    public class StandardsTests : Ui
+    {
+        [Fact]
+        public void SavingWritesTheTableAndGlobal()
+        {
+            FromMain<FormStandards>("butStandards", standards =>
+            {
+                Assert.Equal(1000, Global.StandTDS);
+                Assert.Equal("1000", Get<TextBox>(standards, "txtbTDS").Text);
+                Assert.Equal("6.5", Get<TextBox>(standards, "txtbFromPH").Text);
+                Type(standards, "txtbTDS", "900");
+                Type(standards, "txtbWellIron", "0.8");
+                Click(standards, "butSave");
+                Assert.False(standards.Visible);
+            });
+            Assert.Equal(new[] { "900|0.8|6.5" }, Query("SELECT TDS, Iron_Well, PH_From FROM Standards"));
+            Assert.Equal(900, Global.StandTDS);
+            Assert.Equal(0.8, Global.StandIronWell);
+        }
+
+        [Fact]
+        public void ABoxRefusesAKeyThatIsNotANumber()
+        {
+            FromMain<FormStandards>("butStandards", standards =>
+            {
+                TextBox box = Get<TextBox>(standards, "txtbTurbidity");
+                Assert.True(Press(box, Keys.A, 'a'));
+                Assert.False(Press(box, Keys.D5, '5'));
+                Assert.False(Press(box, Keys.OemMinus, '-'));
+            });
+        }
+
+        // true where the box refuses the key
+        private static bool Press(Control box, Keys key, char letter)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(key) });
+            KeyPressEventArgs press = new KeyPressEventArgs(letter);
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { press });
+            return press.Handled;
+        }
+    }
+}

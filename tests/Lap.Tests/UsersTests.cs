@@ -1,0 +1,130 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Lap.Tests
+{
+    public class UsersTests : Ui
+    {
+        private void AddUser(FormUsers users, string name, string password, params string[] permissions)
+        {
+            Click(users, "butNew");
+            Type(users, "txtbNewUser", name);
+            Type(users, "txtbNew", password);
+            foreach (string permission in permissions)
+                Get<CheckBox>(users, permission).Checked = true;
+            Click(users, "butSave");
+        }
+
+        private static void Choose(FormUsers users, string name)
+        {
+            ComboBox combUser = Get<ComboBox>(users, "combUser");
+            combUser.SelectedIndex = combUser.Items.IndexOf(name);
+        }
+
+        [Fact]
+        public void DeleteAsksFormMessageAndOnlyYesDeletes()
+        {
+            Exec("INSERT INTO TheUsers (UserName, PasswordA) VALUES ('أحمد', '1')");
+            FromMain<FormUsers>("butUsers", users =>
+            {
+                Choose(users, "أحمد");
+                Modal<FormMessage>(() => Click(users, "butDelete"), message =>
+                {
+                    Assert.Equal("هل تريد حذف هذا المستخدم؟", Get<Label>(message, "labMessage").Text);
+                    Click(message, "butNo");
+                });
+                Assert.Single(Query("SELECT ID FROM TheUsers WHERE UserName = 'أحمد'"));
+
+                Choose(users, "أحمد");
+                Modal<FormMessage>(() => Click(users, "butDelete"), message => Click(message, "butYes"));
+                Assert.Empty(Query("SELECT ID FROM TheUsers WHERE UserName = 'أحمد'"));
+                Assert.Equal(new object[] { "مدير" }, Get<ComboBox>(users, "combUser").Items.Cast<object>());
+            });
+        }
+
+        [Fact]
+        public void AddedUserKeepsItsPasswordAndChosenPermissions()
+        {
+            FromMain<FormUsers>("butUsers", users =>
+            {
+                AddUser(users, "سعيد", "سر", "chkbEditDate", "chkbAddRegions");
+                Assert.Equal(new[] { "سعيد|سر|False|True|False" }, Query("SELECT UserName, PasswordA, AddDay, EditDate, DeleteRegion FROM TheUsers WHERE ID > 1"));
+
+                Choose(users, "سعيد");
+                Click(users, "butAuth");
+                Assert.True(Get<CheckBox>(users, "chkbEditDate").Checked);
+                Assert.True(Get<CheckBox>(users, "chkbAddRegions").Checked);
+                Assert.False(Get<CheckBox>(users, "chkbAddDay").Checked);
+                Get<CheckBox>(users, "chkbAddDay").Checked = true;
+                Get<CheckBox>(users, "chkbEditDate").Checked = false;
+                Click(users, "butSave");
+                Assert.Equal(new[] { "True|False|True" }, Query("SELECT AddDay, EditDate, AddRegion FROM TheUsers WHERE UserName = 'سعيد'"));
+            });
+        }
+
+        [Fact]
+        public void AddRefusesAnEmptyNameOrPasswordTheAdminNameAndATakenName()
+        {
+            Exec("INSERT INTO TheUsers (UserName, PasswordA) VALUES ('أحمد', '1')");
+            FromMain<FormUsers>("butUsers", users =>
+            {
+                ErrorProvider errors = Get<ErrorProvider>(users, "errorProvider1");
+                AddUser(users, "", "1");
+                Assert.Equal("يجب إدخال الأسم", errors.GetError(Get<Control>(users, "txtbNewUser")));
+                Type(users, "txtbNewUser", "سعيد");
+                Type(users, "txtbNew", "");
+                Click(users, "butSave");
+                Assert.Equal("يجب إدخال كلمة المرور", errors.GetError(Get<Control>(users, "txtbNew")));
+                Type(users, "txtbNewUser", "مدير");
+                Type(users, "txtbNew", "1");
+                Click(users, "butSave");
+                Assert.Equal("المستخدم مدير موجود بالفعل", errors.GetError(Get<Control>(users, "txtbNewUser")));
+                Type(users, "txtbNewUser", "أحمد");
+                Click(users, "butSave");
+                Assert.Equal("هذا المستخدم تم إضافته من قبل", errors.GetError(Get<Control>(users, "txtbNewUser")));
+                Assert.Equal(2, Query("SELECT ID FROM TheUsers").Count);
+            });
+        }
+
+        [Fact]
+        public void RenameRefusesTheAdminNameAndPasswordChangeShowsTheOldOne()
+        {
+            Exec("INSERT INTO TheUsers (UserName, PasswordA) VALUES ('أحمد', 'قديم')");
+            FromMain<FormUsers>("butUsers", users =>
+            {
+                Choose(users, "أحمد");
+                Click(users, "butName");
+                Type(users, "txtbNew", "مدير");
+                Click(users, "butSave");
+                Assert.Equal("المستخدم مدير موجود بالفعل", Get<ErrorProvider>(users, "errorProvider1").GetError(Get<Control>(users, "txtbNew")));
+                Type(users, "txtbNew", "محمود");
+                Click(users, "butSave");
+                Assert.Single(Query("SELECT ID FROM TheUsers WHERE UserName = 'محمود'"));
+
+                Choose(users, "محمود");
+                Click(users, "butPassword");
+                Assert.Equal("قديم", Get<TextBox>(users, "txtbNew").Text);
+                Type(users, "txtbNew", "جديد");
+                Click(users, "butSave");
+                Assert.Equal(new[] { "جديد" }, Query("SELECT PasswordA FROM TheUsers WHERE UserName = 'محمود'"));
+            });
+        }
+
+        [Fact]
+        public void TheAdminCannotBeRenamedOrDeleted()
+        {
+            Exec("INSERT INTO TheUsers (UserName, PasswordA) VALUES ('أحمد', '1')");
+            FromMain<FormUsers>("butUsers", users =>
+            {
+                Choose(users, "أحمد");
+                Assert.True(Get<Button>(users, "butDelete").Enabled);
+                Choose(users, "مدير");
+                Assert.False(Get<Button>(users, "butName").Enabled);
+                Assert.False(Get<Button>(users, "butDelete").Enabled);
+                Assert.False(Get<Button>(users, "butAuth").Enabled);
+                Assert.True(Get<Button>(users, "butPassword").Enabled);
+            });
+        }
+    }
+}
