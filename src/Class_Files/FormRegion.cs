@@ -510,7 +510,7 @@ namespace Lap
 				}
 				cmd = CreateCommand("Select RegionName FROM RegionTable WHERE RegionName = ?", txtbRegNewName.Text);
 				reader = cmd.ExecuteReader();
-				if(reader.Read() && combRegName.Text != txtbRegNewName.Text)
+				if(reader.Read() && (combRegName.Text != txtbRegNewName.Text || !combRegName.Visible))
 				{
 					errorProvider1.SetError(txtbRegNewName, "هذه المنطقة تم إضافتها من قبل");
 					return;
@@ -625,7 +625,6 @@ namespace Lap
 				try
 				{
 					m_nSelectedIndex = combLineName.SelectedIndex;
-					combLineName.Items.Remove(combLineName.SelectedItem);
 					if(conn.State == ConnectionState.Closed)
 					{
 						conn.Open();
@@ -636,6 +635,7 @@ namespace Lap
 					cmd.ExecuteNonQuery();
 					cmd = CreateCommand("DELETE FROM LineTable WHERE RegionName=? AND Type = ? AND LineName = ?", combRegName.Text, combType.Text, combLineName.Text);
 					cmd.ExecuteNonQuery();
+					combLineName.Items.Remove(combLineName.SelectedItem);
 					combLineName.Text = "";
 					txtbStaName.Text = "";
 					txtbStaFeedSrc.Text = "";
