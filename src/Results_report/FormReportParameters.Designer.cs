@@ -81,7 +81,6 @@ namespace Lap
             // 
             this.butDetailedReport.BackColor = System.Drawing.SystemColors.Control;
             this.butDetailedReport.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.butDetailedReport.Enabled = false;
             this.butDetailedReport.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.butDetailedReport.Location = new System.Drawing.Point(598, 484);
             this.butDetailedReport.Name = "butDetailedReport";
