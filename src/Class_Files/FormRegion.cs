@@ -298,7 +298,7 @@ namespace Lap
 				combLineName.SelectedIndex = -1;
 				combLineName.Text = "";
 				combType.SelectedIndex = 0;
-				combType.Text = "";
+				combType_SelectedIndexChanged(sender, e);
 				butRegEdit.Enabled = true;
 				butRegRemove.Enabled = true;
 				combType.Enabled = true;

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,18 +11,10 @@ namespace Lap.Tests
             return Get<ErrorProvider>(form, "errorProvider1").GetError(Get<Control>(form, control));
         }
 
-        // as a click on the item in the drop-down list: choosing the item already chosen raises the change again
         private static void Choose(Form form, string combo, string text)
         {
             ComboBox box = Get<ComboBox>(form, combo);
-            int index = box.Items.IndexOf(text);
-            if (box.SelectedIndex != index)
-                box.SelectedIndex = index;
-            else
-            {
-                box.Text = text;
-                typeof(ListControl).GetMethod("OnSelectedIndexChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { System.EventArgs.Empty });
-            }
+            box.SelectedIndex = box.Items.IndexOf(text);
         }
 
         private static string[] Items(Form form, string control)
@@ -109,7 +100,7 @@ namespace Lap.Tests
             FromMain<FormRegion>("butRegions", region =>
             {
                 Choose(region, "combRegName", "الشرق");
-                Choose(region, "combType", "محطة");
+                Assert.Equal("محطة", Get<ComboBox>(region, "combType").Text);
                 Assert.Equal(new[] { "خط 1" }, Items(region, "combLineName"));
                 Click(region, "butAddLine");
                 Type(region, "txtbNewLine", "خط 1");
