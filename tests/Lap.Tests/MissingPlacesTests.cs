@@ -75,6 +75,8 @@ namespace Lap.Tests
                 Choose(form, "combType", "شبكات");
                 Choose(form, "combRegion", "الغرب");
                 Assert.Equal(new[] { "الغرب|شارع البحر|شبكات", "1", "1", "100" }, Go(form));
+                Choose(form, "combType", "ارتوازي");
+                Assert.Equal(new[] { "0", "0", "0" }, Go(form));
 
                 Choose(form, "combType", "_ الجميع _");
                 Choose(form, "combRegion", "_ الجميع _");

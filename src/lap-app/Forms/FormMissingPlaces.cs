@@ -219,7 +219,7 @@ namespace Lap
                 else
                     butShowReport.Enabled = false;
                 
-                m_dCount = (Convert.ToDouble(lblCount.Text) / Convert.ToDouble(lblAll.Text)) * 100;
+                m_dCount = lblAll.Text == "0" ? 0 : (Convert.ToDouble(lblCount.Text) / Convert.ToDouble(lblAll.Text)) * 100;
                 n = Convert.ToInt32(m_dCount);
                 lblPercent.Text = n.ToString();           
             }
