@@ -49,18 +49,12 @@ namespace Lap.Tests
                 Modal<FormPrintPreview>(() => Click(form, "butShowReport"), preview =>
                 {
                     Assert.Equal(1, preview.m_nReport);
-                    PrintDocument(preview);
-                    string[][] page = Get<System.Collections.Generic.List<string[][]>>(preview, "m_lstPages").Single();
+                    Assert.Equal(1, Pages(preview));
+                    string[][] page = Drawn(preview).Single();
                     Assert.Equal(new[] { "المنطقة", "المكان / الوحدة", "النوع" }, page[0]);
                     Assert.Equal(5, page.Length);
                 });
             });
-        }
-
-        private static void PrintDocument(FormPrintPreview preview)
-        {
-            preview.Document.PrintController = new System.Drawing.Printing.PreviewPrintController();
-            preview.Document.Print();
         }
 
         [Fact]

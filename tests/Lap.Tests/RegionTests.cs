@@ -20,7 +20,6 @@ namespace Lap.Tests
         private static string[] Items(Form form, string control)
         {
             object list = Get<Control>(form, control);
-            ListControl listControl = (ListControl)list;
             return (list is ComboBox ? ((ComboBox)list).Items.Cast<object>() : ((ListBox)list).Items.Cast<object>()).Select(o => o.ToString()).ToArray();
         }
 

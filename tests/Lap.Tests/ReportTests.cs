@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -25,19 +24,6 @@ namespace Lap.Tests
                     Modal<FormPrintPreview>(() => Click(parameters, "butDetailedReport"), preview);
                 });
             });
-        }
-
-        private static int Pages(FormPrintPreview preview)
-        {
-            PreviewPrintController controller = new PreviewPrintController();
-            preview.Document.PrintController = controller;
-            preview.Document.Print();
-            return controller.GetPreviewPageInfo().Length;
-        }
-
-        private static List<string[][]> Drawn(FormPrintPreview preview)
-        {
-            return Get<List<string[][]>>(preview, "m_lstPages");
         }
 
         private static string[] Row(DataTable table, string analysis, int page = 0)

@@ -42,13 +42,7 @@ namespace Lap.Tests
 
         protected void Exec(string sql, params object[] values)
         {
-            using (SqliteConnection conn = Open())
-            using (SqliteCommand cmd = new SqliteCommand(sql, conn))
-            {
-                foreach (object value in values)
-                    cmd.Parameters.Add(new SqliteParameter { Value = value });
-                cmd.ExecuteNonQuery();
-            }
+            Query(sql, values);
         }
 
         protected List<string> Query(string sql, params object[] values)
@@ -119,6 +113,20 @@ namespace Lap.Tests
             finally { timer.Stop(); timer.Dispose(); }
             if (error != null) throw new Exception("in " + typeof(T).Name, error);
             Assert.True(bShown, typeof(T).Name + " did not show");
+        }
+
+        protected static int Pages(FormPrintPreview preview)
+        {
+            System.Drawing.Printing.PreviewPrintController controller = new System.Drawing.Printing.PreviewPrintController();
+            preview.Document.PrintController = controller;
+            preview.Document.Print();
+            return controller.GetPreviewPageInfo().Length;
+        }
+
+        // the rows of each page as the preview draws them
+        protected static List<string[][]> Drawn(FormPrintPreview preview)
+        {
+            return Get<List<string[][]>>(preview, "m_lstPages");
         }
 
         private static IEnumerable<Form> FormsOpen()
