@@ -19,7 +19,7 @@ namespace Lap.Tests
 
         private static string Error(FormEditDate form)
         {
-            return Get<ErrorProvider>(form, "errorProvider1").GetError(Get<Control>(form, "txtbYear"));
+            return Error(form, "txtbYear");
         }
 
         [Fact]

@@ -16,12 +16,6 @@ namespace Lap.Tests
             AddRecord(1212, "الغرب", "شبكات", "-", "شارع البحر");
         }
 
-        private static void Choose(Form form, string combo, string text)
-        {
-            ComboBox box = Get<ComboBox>(form, combo);
-            box.SelectedIndex = box.Items.IndexOf(text);
-        }
-
         private static void Date(Form form, string suffix, string day, string month, string year)
         {
             Type(form, "txtbDay" + suffix, day);
@@ -91,17 +85,16 @@ namespace Lap.Tests
         {
             FromMain<FormMissingPlaces>("butMissingPlaces", form =>
             {
-                ErrorProvider errors = Get<ErrorProvider>(form, "errorProvider1");
                 Click(form, "butGo");
-                Assert.Equal("يجب إدخال التاريخ بشكل صحيح", errors.GetError(Get<Control>(form, "txtbYear1")));
+                Assert.Equal("يجب إدخال التاريخ بشكل صحيح", Error(form, "txtbYear1"));
                 Choose(form, "combDate", "من");
                 Date(form, "1", "10", "12", "2026");
                 Date(form, "2", "12", "12", "26");
                 Click(form, "butGo");
-                Assert.Equal("يجب إدخال التاريخ بشكل صحيح", errors.GetError(Get<Control>(form, "txtbYear2")));
+                Assert.Equal("يجب إدخال التاريخ بشكل صحيح", Error(form, "txtbYear2"));
                 Get<ComboBox>(form, "combType").SelectedIndex = -1;
                 Click(form, "butGo");
-                Assert.Equal("يجب إختيار النوع", errors.GetError(Get<Control>(form, "combType")));
+                Assert.Equal("يجب إختيار النوع", Error(form, "combType"));
                 Assert.Empty(Get<ListView>(form, "listView1").Items);
             });
         }

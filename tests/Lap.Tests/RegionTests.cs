@@ -6,17 +6,6 @@ namespace Lap.Tests
 {
     public class RegionTests : Ui
     {
-        private static string Error(Form form, string control)
-        {
-            return Get<ErrorProvider>(form, "errorProvider1").GetError(Get<Control>(form, control));
-        }
-
-        private static void Choose(Form form, string combo, string text)
-        {
-            ComboBox box = Get<ComboBox>(form, combo);
-            box.SelectedIndex = box.Items.IndexOf(text);
-        }
-
         private static string[] Items(Form form, string control)
         {
             object list = Get<Control>(form, control);

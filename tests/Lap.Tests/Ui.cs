@@ -75,6 +75,18 @@ namespace Lap.Tests
             Get<Button>(form, button).PerformClick();
         }
 
+        protected static void Choose(Form form, string combo, string text)
+        {
+            ComboBox box = Get<ComboBox>(form, combo);
+            box.SelectedIndex = box.Items.IndexOf(text);
+        }
+
+        // the error that the form's errorProvider1 sets on a control
+        protected static string Error(Form form, string control)
+        {
+            return Get<ErrorProvider>(form, "errorProvider1").GetError(Get<Control>(form, control));
+        }
+
         protected static void Type(Form form, string textBox, string text)
         {
             Control box = Get<Control>(form, textBox);

@@ -16,19 +16,13 @@ namespace Lap.Tests
             Click(users, "butSave");
         }
 
-        private static void Choose(FormUsers users, string name)
-        {
-            ComboBox combUser = Get<ComboBox>(users, "combUser");
-            combUser.SelectedIndex = combUser.Items.IndexOf(name);
-        }
-
         [Fact]
         public void DeleteAsksFormMessageAndOnlyYesDeletes()
         {
             Exec("INSERT INTO TheUsers (UserName, PasswordA) VALUES ('أحمد', '1')");
             FromMain<FormUsers>("butUsers", users =>
             {
-                Choose(users, "أحمد");
+                Choose(users, "combUser", "أحمد");
                 Modal<FormMessage>(() => Click(users, "butDelete"), message =>
                 {
                     Assert.Equal("هل تريد حذف هذا المستخدم؟", Get<Label>(message, "labMessage").Text);
@@ -36,7 +30,7 @@ namespace Lap.Tests
                 });
                 Assert.Single(Query("SELECT ID FROM TheUsers WHERE UserName = 'أحمد'"));
 
-                Choose(users, "أحمد");
+                Choose(users, "combUser", "أحمد");
                 Modal<FormMessage>(() => Click(users, "butDelete"), message => Click(message, "butYes"));
                 Assert.Empty(Query("SELECT ID FROM TheUsers WHERE UserName = 'أحمد'"));
                 Assert.Equal(new object[] { "مدير" }, Get<ComboBox>(users, "combUser").Items.Cast<object>());
@@ -51,7 +45,7 @@ namespace Lap.Tests
                 AddUser(users, "سعيد", "سر", "chkbEditDate", "chkbAddRegions");
                 Assert.Equal(new[] { "سعيد|سر|False|True|False" }, Query("SELECT UserName, PasswordA, AddDay, EditDate, DeleteRegion FROM TheUsers WHERE ID > 1"));
 
-                Choose(users, "سعيد");
+                Choose(users, "combUser", "سعيد");
                 Click(users, "butAuth");
                 Assert.True(Get<CheckBox>(users, "chkbEditDate").Checked);
                 Assert.True(Get<CheckBox>(users, "chkbAddRegions").Checked);
@@ -69,20 +63,19 @@ namespace Lap.Tests
             Exec("INSERT INTO TheUsers (UserName, PasswordA) VALUES ('أحمد', '1')");
             FromMain<FormUsers>("butUsers", users =>
             {
-                ErrorProvider errors = Get<ErrorProvider>(users, "errorProvider1");
                 AddUser(users, "", "1");
-                Assert.Equal("يجب إدخال الأسم", errors.GetError(Get<Control>(users, "txtbNewUser")));
+                Assert.Equal("يجب إدخال الأسم", Error(users, "txtbNewUser"));
                 Type(users, "txtbNewUser", "سعيد");
                 Type(users, "txtbNew", "");
                 Click(users, "butSave");
-                Assert.Equal("يجب إدخال كلمة المرور", errors.GetError(Get<Control>(users, "txtbNew")));
+                Assert.Equal("يجب إدخال كلمة المرور", Error(users, "txtbNew"));
                 Type(users, "txtbNewUser", "مدير");
                 Type(users, "txtbNew", "1");
                 Click(users, "butSave");
-                Assert.Equal("المستخدم مدير موجود بالفعل", errors.GetError(Get<Control>(users, "txtbNewUser")));
+                Assert.Equal("المستخدم مدير موجود بالفعل", Error(users, "txtbNewUser"));
                 Type(users, "txtbNewUser", "أحمد");
                 Click(users, "butSave");
-                Assert.Equal("هذا المستخدم تم إضافته من قبل", errors.GetError(Get<Control>(users, "txtbNewUser")));
+                Assert.Equal("هذا المستخدم تم إضافته من قبل", Error(users, "txtbNewUser"));
                 Assert.Equal(2, Query("SELECT ID FROM TheUsers").Count);
             });
         }
@@ -93,16 +86,16 @@ namespace Lap.Tests
             Exec("INSERT INTO TheUsers (UserName, PasswordA) VALUES ('أحمد', 'قديم')");
             FromMain<FormUsers>("butUsers", users =>
             {
-                Choose(users, "أحمد");
+                Choose(users, "combUser", "أحمد");
                 Click(users, "butName");
                 Type(users, "txtbNew", "مدير");
                 Click(users, "butSave");
-                Assert.Equal("المستخدم مدير موجود بالفعل", Get<ErrorProvider>(users, "errorProvider1").GetError(Get<Control>(users, "txtbNew")));
+                Assert.Equal("المستخدم مدير موجود بالفعل", Error(users, "txtbNew"));
                 Type(users, "txtbNew", "محمود");
                 Click(users, "butSave");
                 Assert.Single(Query("SELECT ID FROM TheUsers WHERE UserName = 'محمود'"));
 
-                Choose(users, "محمود");
+                Choose(users, "combUser", "محمود");
                 Click(users, "butPassword");
                 Assert.Equal("قديم", Get<TextBox>(users, "txtbNew").Text);
                 Type(users, "txtbNew", "جديد");
@@ -117,9 +110,9 @@ namespace Lap.Tests
             Exec("INSERT INTO TheUsers (UserName, PasswordA) VALUES ('أحمد', '1')");
             FromMain<FormUsers>("butUsers", users =>
             {
-                Choose(users, "أحمد");
+                Choose(users, "combUser", "أحمد");
                 Assert.True(Get<Button>(users, "butDelete").Enabled);
-                Choose(users, "مدير");
+                Choose(users, "combUser", "مدير");
                 Assert.False(Get<Button>(users, "butName").Enabled);
                 Assert.False(Get<Button>(users, "butDelete").Enabled);
                 Assert.False(Get<Button>(users, "butAuth").Enabled);
