@@ -182,6 +182,7 @@ namespace Lap
         private void InitializeComponent()
         {
             this.printDocument1 = new System.Drawing.Printing.PrintDocument();
+            this.ClientSize = new System.Drawing.Size(900, 700);
             this.SuspendLayout();
             // 
             // printDocument1
@@ -192,7 +193,6 @@ namespace Lap
             // 
             // FormPrintPreview
             // 
-            this.ClientSize = new System.Drawing.Size(900, 700);
             this.Document = this.printDocument1;
             this.Name = "FormPrintPreview";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;

@@ -43,6 +43,8 @@ namespace Lap.Tests
                 Modal<FormPrintPreview>(() => Click(form, "butShowReport"), preview =>
                 {
                     Assert.Equal(1, preview.m_nReport);
+                    Assert.Equal(preview.ClientSize.Width, preview.PrintPreviewControl.Width);
+                    Assert.True(preview.PrintPreviewControl.Height > preview.ClientSize.Height * 9 / 10, preview.PrintPreviewControl.Size + " in " + preview.ClientSize);
                     Assert.Equal(1, Pages(preview));
                     string[][] page = Drawn(preview).Single();
                     Assert.Equal(new[] { "المنطقة", "المكان / الوحدة", "النوع" }, page[0]);
