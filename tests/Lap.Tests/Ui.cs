@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
@@ -164,16 +165,8 @@ namespace Lap.Tests
         {
             Exec("INSERT INTO Data (DateID, TheDate, TheDay, TheMonth, TheYear, Region, Type, LineName, PlaceName, SampleSource" + extra
                 + ") VALUES (?, ?, ?, ?, '2026', ?, ?, ?, ?, '-'" + new string(',', values.Length).Replace(",", ",?") + ")",
-                Concat(new object[] { dateID, "2026-" + (dateID / 100).ToString("00") + "-" + (dateID % 100).ToString("00"),
-                    (dateID % 100).ToString("00"), (dateID / 100).ToString("00"), region, type, line, place }, values));
-        }
-
-        private static object[] Concat(object[] a, object[] b)
-        {
-            object[] all = new object[a.Length + b.Length];
-            a.CopyTo(all, 0);
-            b.CopyTo(all, a.Length);
-            return all;
+                new object[] { dateID, "2026-" + (dateID / 100).ToString("00") + "-" + (dateID % 100).ToString("00"),
+                    (dateID % 100).ToString("00"), (dateID / 100).ToString("00"), region, type, line, place }.Concat(values).ToArray());
         }
     }
 }
