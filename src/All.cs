@@ -49,7 +49,7 @@ namespace Lap
             errorProvider1.Clear();
             if(txtbDay.Text.Length > 1)
             {
-				if(Convert.ToInt32(txtbDay.Text)>31)
+				if(!Int32.TryParse(txtbDay.Text, out int nDay) || nDay>31)
 				{
 					errorProvider1.SetError(txtbYear, "أدخل اليوم بشكل صحيح");
 					txtbDay.Focus();
@@ -66,7 +66,7 @@ namespace Lap
 				errorProvider1.SetError(txtbYear, "أدخل اليوم بشكل صحيح");
 				return;
 			}
-			else if(Convert.ToInt32(txtbDay.Text) < 10 && txtbDay.Text.Length < 2)
+			else if(Int32.TryParse(txtbDay.Text, out int nDay) && nDay < 10 && txtbDay.Text.Length < 2)
             {
                 txtbDay.Text = "0" + txtbDay.Text;
             }
@@ -77,7 +77,7 @@ namespace Lap
             errorProvider1.Clear();
             if(txtbMonth.Text.Length > 1)
             {
-				if(Convert.ToInt32(txtbMonth.Text)>12)
+				if(!Int32.TryParse(txtbMonth.Text, out int nMonth) || nMonth>12)
 				{
 					errorProvider1.SetError(txtbYear, "أدخل الشهر بشكل صحيح");
 					txtbMonth.Focus();
@@ -94,7 +94,7 @@ namespace Lap
 				errorProvider1.SetError(txtbYear, "أدخل الشهر بشكل صحيح");
 				return;
 			}
-			else if(Convert.ToInt32(txtbMonth.Text) < 10 && txtbMonth.Text.Length < 2)
+			else if(Int32.TryParse(txtbMonth.Text, out int nMonth) && nMonth < 10 && txtbMonth.Text.Length < 2)
             {
                 txtbMonth.Text = "0" + txtbMonth.Text;
             }
@@ -105,7 +105,7 @@ namespace Lap
             errorProvider1.Clear();
             if(txtbYear.Text.Length > 3)
             {
-				if(Convert.ToInt32(txtbYear.Text) < 1900)
+				if(!Int32.TryParse(txtbYear.Text, out int nYear) || nYear < 1900)
 				{
 					errorProvider1.SetError(txtbYear, "أدخل السنة بشكل صحيح");
 					txtbYear.Focus();
@@ -144,7 +144,16 @@ namespace Lap
                 txtbYear.Focus();
                 return;
             }
-            dt= new DateTime(Convert.ToInt32(txtbYear.Text),Convert.ToInt32(txtbMonth.Text),Convert.ToInt32(txtbDay.Text));
+            try
+            {
+                dt= new DateTime(Convert.ToInt32(txtbYear.Text),Convert.ToInt32(txtbMonth.Text),Convert.ToInt32(txtbDay.Text));
+            }
+            catch
+            {
+                errorProvider1.SetError(txtbYear, "أدخل التاريخ بشكل صحيح");
+                txtbDay.Focus();
+                return;
+            }
 
             m_nDateID = Convert.ToInt32(txtbMonth.Text + txtbDay.Text);
             //Test if date is already exists

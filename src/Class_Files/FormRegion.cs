@@ -140,6 +140,7 @@ namespace Lap
 				{
 					combRegName.Items.Add(reader.GetValue(0).ToString());
 				}
+				reader.Close();
 				lblTotalRegionsCount.Text = combRegName.Items.Count.ToString();
 
 				cmd = new OleDbCommand("Select count(RegionName) FROM Regions", conn);
@@ -314,6 +315,7 @@ namespace Lap
 					{
 						lblTotalCount.Text = reader.GetValue(0).ToString();
 					}
+					reader.Close();
 			
 					cmd = CreateCommand("Select count(RegionName) FROM Regions where RegionName=? and StationType='محطة'", combRegName.Text);
 					reader = cmd.ExecuteReader(CommandBehavior.SingleResult);
@@ -321,6 +323,7 @@ namespace Lap
 					{
 						lblStationCount.Text = reader.GetValue(0).ToString();
 					}
+					reader.Close();
 
 					cmd = CreateCommand("Select count(RegionName) FROM Regions where RegionName=? and StationType='وحدة نقالي'", combRegName.Text);
 					reader = cmd.ExecuteReader(CommandBehavior.SingleResult);
@@ -328,6 +331,7 @@ namespace Lap
 					{
 						lblCombactCount.Text = reader.GetValue(0).ToString();
 					}
+					reader.Close();
 			
 					cmd = CreateCommand("Select count(RegionName) FROM Regions where RegionName=? and StationType='ارتوازي'", combRegName.Text);
 					reader = cmd.ExecuteReader(CommandBehavior.SingleResult);
@@ -335,6 +339,7 @@ namespace Lap
 					{
 						lblWellCount.Text = reader.GetValue(0).ToString();
 					}
+					reader.Close();
 					
 					cmd = CreateCommand("Select count(RegionName) FROM Regions where RegionName=? and StationType='شبكات'", combRegName.Text);
 					reader = cmd.ExecuteReader(CommandBehavior.SingleResult);
@@ -513,6 +518,7 @@ namespace Lap
 				if(reader.Read() && (combRegName.Text != txtbRegNewName.Text || !combRegName.Visible))
 				{
 					errorProvider1.SetError(txtbRegNewName, "هذه المنطقة تم إضافتها من قبل");
+					reader.Close();
 					return;
 				}
 				reader.Close();
@@ -987,6 +993,9 @@ namespace Lap
 						txtbStaPipeDiam.Text = "";
 						txtbStaWellDeep.Text = "";
 						txtbStaConstYear.Text = "";
+						nPipeDiameter = 0;
+						nWellDeep = 0;
+						nConstYear = 0;
 					}
 					
 					if(conn.State == ConnectionState.Closed)
@@ -1119,7 +1128,7 @@ namespace Lap
         private void CheckNumber(System.Windows.Forms.KeyEventArgs e)
 		{
 			nonNumberEntered = false;
-			if(e.KeyCode < Keys.D0 ||e.KeyCode > Keys.D9 & e.KeyCode != Keys.Decimal)
+			if(e.KeyCode < Keys.D0 ||e.KeyCode > Keys.D9 & e.KeyCode != Keys.Decimal & e.KeyCode != Keys.OemPeriod)
 			{
 				if(e.KeyCode < Keys.NumPad0 ||e.KeyCode > Keys.NumPad9 & e.KeyCode != Keys.Decimal)
 				{

@@ -212,6 +212,7 @@ namespace Lap
                     chlbSelected.SetItemChecked(i, true);
                 chlbSelected.Enabled = true;
                 m_bMainReport = false;
+                m_bGawdaReport = false;
             }
         }
 
@@ -250,6 +251,7 @@ namespace Lap
 
                 chlbSelected.Enabled = true;
                 m_bMainReport = false;
+                m_bGawdaReport = false;
             }
         }
 

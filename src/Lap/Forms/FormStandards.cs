@@ -82,6 +82,16 @@ namespace Lap.Forms
 
         private void butSave_Click(object sender, EventArgs e)
         {
+            double nValue;
+            foreach (Control control in base.Controls)
+            {
+                if ((control is TextBox) && !double.TryParse(control.Text, out nValue))
+                {
+                    MessageBox.Show("أدخل القيمة بشكل صحيح");
+                    control.Focus();
+                    return;
+                }
+            }
             this.SQL = "update Standards set ";
             this.SQL = this.SQL + "Color_Surface = ?,";
             this.SQL = this.SQL + "Color_Well = ?,";
@@ -176,7 +186,7 @@ namespace Lap.Forms
         private void CheckNumber(KeyEventArgs e)
         {
             this.nonNumberEntered = false;
-            if (((e.KeyCode < Keys.D0) || (e.KeyCode > Keys.D9)) && (((e.KeyCode != Keys.Decimal) && (e.KeyCode != Keys.Subtract)) && (e.KeyCode != Keys.OemMinus)))
+            if (((e.KeyCode < Keys.D0) || (e.KeyCode > Keys.D9)) && (((e.KeyCode != Keys.Decimal) && (e.KeyCode != Keys.Subtract)) && (e.KeyCode != Keys.OemMinus) && (e.KeyCode != Keys.OemPeriod)))
             {
                 if (((e.KeyCode < Keys.NumPad0) || (e.KeyCode > Keys.NumPad9)) && (e.KeyCode != Keys.Back))
                 {

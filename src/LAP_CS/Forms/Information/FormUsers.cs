@@ -123,6 +123,7 @@ namespace Lap
             labNew.Visible = true;
             txtbNew.Visible = true;
             labNew.Text = "كلمة المرور";
+            txtbNew.UseSystemPasswordChar = true;
             butSave.Visible = true;
             butCancel.Visible = true;
             txtbNew.Focus();
@@ -705,6 +706,8 @@ namespace Lap
             butAuth.Enabled = true;
             butDelete.Enabled = true;
             txtbNew.Text = "";
+            txtbNew.UseSystemPasswordChar = false;
+            combUser_SelectedIndexChanged(sender, e);
         }
 
         private void combUser_SelectedIndexChanged(object sender, EventArgs e)
