@@ -80,6 +80,13 @@ namespace Lap.Tests
                 Assert.Equal("أدخل السنة بشكل صحيح", Error(form));
                 Type(form, "txtbYear", "1800");
                 Assert.Equal("أدخل السنة بشكل صحيح", Error(form));
+                Type(form, "txtbDay", "3x");
+                Assert.Equal("أدخل اليوم بشكل صحيح", Error(form));
+                Type(form, "txtbDay", "31");
+                Type(form, "txtbMonth", "02");
+                Type(form, "txtbYear", "2026");
+                Click(form, "butSave");
+                Assert.Equal("أدخل التاريخ بشكل صحيح", Error(form));
             });
             Assert.Equal(new[] { "1210" }, Query("SELECT DateID FROM Data"));
         }

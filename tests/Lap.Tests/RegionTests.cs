@@ -128,6 +128,7 @@ namespace Lap.Tests
                 Choose(region, "combType", "ارتوازي");
                 Choose(region, "combLineName", "بئر 1");
                 Click(region, "butStationAdd");
+                Assert.False(Press(Get<TextBox>(region, "txtbStaPipeDiam"), Keys.OemPeriod, '.'));
                 Type(region, "txtbStaName", "بئر القرية");
                 Type(region, "txtbStaFeedSrc", "جوفي");
                 Type(region, "txtbStaWellType", "عميق");
@@ -157,6 +158,14 @@ namespace Lap.Tests
                 Assert.Empty(Query("SELECT * FROM Regions WHERE StationType = 'ارتوازي'"));
                 Assert.Empty(Query("SELECT * FROM Data WHERE Type = 'ارتوازي'"));
                 Assert.Empty(Items(region, "lisbSta"));
+
+                // a place that is not a well keeps no well's numbers from the edit before
+                Choose(region, "combType", "محطة");
+                Choose(region, "combLineName", "خط 1");
+                Get<ListBox>(region, "lisbSta").SelectedIndex = 0;
+                Click(region, "butStationEdit");
+                Click(region, "butStationSave");
+                Assert.Equal(new[] { "0|0|0" }, Query("SELECT PipeDiam, WellDeep, ConstYear FROM Regions WHERE Station_Town = 'محطة أ'"));
             });
         }
 

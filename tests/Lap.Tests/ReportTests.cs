@@ -107,7 +107,7 @@ namespace Lap.Tests
                 Assert.Equal("250", Get<Label>(parameters, "label_MessageLetter").Text);
             }, preview =>
             {
-                Assert.False(preview.m_bMainReport);
+                Assert.False(preview.m_bMainReport || preview.m_bGawdaReport);
                 Assert.Equal(new[] { "المكان", "الحديد" }, preview.dTablePrev.Rows.Cast<DataRow>().Select(r => (string)r[0]));
                 Assert.Equal(1, Pages(preview));
                 Assert.Equal(2, Drawn(preview)[0].Length);

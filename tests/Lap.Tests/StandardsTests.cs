@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Windows.Forms;
 using Lap.Forms;
 using Xunit;
@@ -26,6 +25,22 @@ namespace Lap.Tests
         }
 
         [Fact]
+        public void SavingRefusesABoxThatIsNotANumberAndSavesNothing()
+        {
+            FromMain<FormStandards>("butStandards", standards =>
+            {
+                Type(standards, "txtbTDS", "900");
+                Type(standards, "txtbTurbidity", "-");
+                WithMessageBoxes(() => Click(standards, "butSave"));
+                Assert.Equal(new[] { "أدخل القيمة بشكل صحيح" }, MessageBoxes);
+                MessageBoxes.Clear();
+                Assert.True(standards.Visible);
+            });
+            Assert.Equal(new[] { "1000|1" }, Query("SELECT TDS, Turbidity FROM Standards"));
+            Assert.Equal(1000, Global.StandTDS);
+        }
+
+        [Fact]
         public void ABoxRefusesAKeyThatIsNotANumber()
         {
             FromMain<FormStandards>("butStandards", standards =>
@@ -34,16 +49,8 @@ namespace Lap.Tests
                 Assert.True(Press(box, Keys.A, 'a'));
                 Assert.False(Press(box, Keys.D5, '5'));
                 Assert.False(Press(box, Keys.OemMinus, '-'));
+                Assert.False(Press(box, Keys.OemPeriod, '.'));
             });
-        }
-
-        // true where the box refuses the key
-        private static bool Press(Control box, Keys key, char letter)
-        {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(key) });
-            KeyPressEventArgs press = new KeyPressEventArgs(letter);
-            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { press });
-            return press.Handled;
         }
     }
 }

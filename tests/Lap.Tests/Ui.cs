@@ -88,6 +88,15 @@ namespace Lap.Tests
             return Get<ErrorProvider>(form, "errorProvider1").GetError(Get<Control>(form, control));
         }
 
+        // true where the box refuses the key
+        protected static bool Press(Control box, Keys key, char letter)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(key) });
+            KeyPressEventArgs press = new KeyPressEventArgs(letter);
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { press });
+            return press.Handled;
+        }
+
         protected static void Type(Form form, string textBox, string text)
         {
             Control box = Get<Control>(form, textBox);
@@ -104,15 +113,10 @@ namespace Lap.Tests
             timer.Tick += (s, e) =>
             {
                 T form = null;
+                CloseMessageBoxes();
                 foreach (Form open1 in FormsOpen())
                 {
-                    if (open1.GetType().Name == "MessageBoxForm")
-                    {
-                        FieldInfo text = open1.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        MessageBoxes.Add(text != null ? (string)text.GetValue(open1) : open1.Text);
-                        open1.Close();
-                    }
-                    else if (open1 is T && open1.Visible)
+                    if (open1 is T && open1.Visible && open1.GetType().Name != "MessageBoxForm")
                         form = (T)open1;
                 }
                 if (form == null || bShown) return;
@@ -126,6 +130,30 @@ namespace Lap.Tests
             finally { timer.Stop(); timer.Dispose(); }
             if (error != null) throw new Exception("in " + typeof(T).Name, error);
             Assert.True(bShown, typeof(T).Name + " did not show");
+        }
+
+        // Records and closes the message boxes that are open
+        private void CloseMessageBoxes()
+        {
+            foreach (Form open1 in FormsOpen())
+            {
+                if (open1.GetType().Name == "MessageBoxForm")
+                {
+                    FieldInfo text = open1.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    MessageBoxes.Add(text != null ? (string)text.GetValue(open1) : open1.Text);
+                    open1.Close();
+                }
+            }
+        }
+
+        // Runs open from inside a modal form's act, where the message boxes that it shows need a timer of their own
+        protected void WithMessageBoxes(Action open)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) => CloseMessageBoxes();
+            timer.Start();
+            try { open(); }
+            finally { timer.Stop(); timer.Dispose(); }
         }
 
         protected static int Pages(FormPrintPreview preview)

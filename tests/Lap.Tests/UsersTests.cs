@@ -81,7 +81,7 @@ namespace Lap.Tests
         }
 
         [Fact]
-        public void RenameRefusesTheAdminNameAndPasswordChangeShowsTheOldOne()
+        public void RenameRefusesTheAdminNameAndPasswordChangeHidesTheOldOne()
         {
             Exec("INSERT INTO TheUsers (UserName, PasswordA) VALUES ('أحمد', 'قديم')");
             FromMain<FormUsers>("butUsers", users =>
@@ -97,7 +97,7 @@ namespace Lap.Tests
 
                 Choose(users, "combUser", "محمود");
                 Click(users, "butPassword");
-                Assert.Equal("قديم", Get<TextBox>(users, "txtbNew").Text);
+                Assert.True(Get<TextBox>(users, "txtbNew").UseSystemPasswordChar);
                 Type(users, "txtbNew", "جديد");
                 Click(users, "butSave");
                 Assert.Equal(new[] { "جديد" }, Query("SELECT PasswordA FROM TheUsers WHERE UserName = 'محمود'"));
@@ -117,6 +117,10 @@ namespace Lap.Tests
                 Assert.False(Get<Button>(users, "butDelete").Enabled);
                 Assert.False(Get<Button>(users, "butAuth").Enabled);
                 Assert.True(Get<Button>(users, "butPassword").Enabled);
+                Click(users, "butPassword");
+                Click(users, "butCancel");
+                Assert.False(Get<Button>(users, "butName").Enabled);
+                Assert.False(Get<Button>(users, "butDelete").Enabled);
             });
         }
     }
