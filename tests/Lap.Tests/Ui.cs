@@ -116,7 +116,7 @@ namespace Lap.Tests
                 CloseMessageBoxes();
                 foreach (Form open1 in FormsOpen())
                 {
-                    if (open1 is T && open1.Visible && open1.GetType().Name != "MessageBoxForm")
+                    if (open1 is T && open1.Visible)
                         form = (T)open1;
                 }
                 if (form == null || bShown) return;
