@@ -27,37 +27,37 @@ namespace Lap
         public static bool EditRegions { get { return m_bEditRegions; } set { m_bEditRegions = value; } }
         public static bool DeleteRegions { get { return m_bDeleteRegions; } set { m_bDeleteRegions = value; } }
 
-        public static double StandColorSurface { get { return m_bStandColorSurface; } set { m_bStandColorSurface = value; } }
-        public static double StandColorWell { get { return m_bStandColorWell; } set { m_bStandColorWell = value; } }
-        public static double StandPhFrom { get { return m_bStandPhFrom; } set { m_bStandPhFrom = value; } }
-        public static double StandPhTo { get { return m_bStandPhTo; } set { m_bStandPhTo = value; } }
-        public static double StandIronSurface { get { return m_bStandIronSurface; } set { m_bStandIronSurface = value; } }
-        public static double StandIronWell { get { return m_bStandIronWell; } set { m_bStandIronWell = value; } }
-        public static double StandManganeseSurface { get { return m_bStandManganeseSurface; } set { m_bStandManganeseSurface = value; } }
-        public static double StandManganeseWell { get { return m_bStandManganeseWell; } set { m_bStandManganeseWell = value; } }
-        public static double StandTurbidity { get { return m_bStandTurbidity; } set { m_bStandTurbidity = value; } }
-        public static double StandTDS { get { return m_bStandTDS; } set { m_bStandTDS = value; } }
-        public static double StandTa { get { return m_bStandTa; } set { m_bStandTa = value; } }
-        public static double StandTh { get { return m_bStandTh; } set { m_bStandTh = value; } }
-        public static double StandChlorides { get { return m_bStandChlorides; } set { m_bStandChlorides = value; } }
-        public static double StandCalcium { get { return m_bStandCalcium; } set { m_bStandCalcium = value; } }
-        public static double StandMagnesium { get { return m_bStandMagnesium; } set { m_bStandMagnesium = value; } }
-        public static double StandAmmonia { get { return m_bStandAmmonia; } set { m_bStandAmmonia = value; } }
-        public static double StandNitrite { get { return m_bStandNitrite; } set { m_bStandNitrite = value; } }
-        public static double StandNitrate { get { return m_bStandNitrate; } set { m_bStandNitrate = value; } }
-        public static double StandSulfate { get { return m_bStandSulfate; } set { m_bStandSulfate = value; } }
-        public static double StandFloride { get { return m_bStandFloride; } set { m_bStandFloride = value; } }
-        public static double StandSilica { get { return m_bStandSilica; } set { m_bStandSilica = value; } }
-        public static double StandDo { get { return m_bStandDo; } set { m_bStandDo = value; } }	//1mg/l da = 33.91kPa
-        public static double StandCod { get { return m_bStandCod; } set { m_bStandCod = value; } }
-        public static double StandPhosphate { get { return m_bStandPhosphate; } set { m_bStandPhosphate = value; } }
-        public static double StandAluminium { get { return m_bStandAluminium; } set { m_bStandAluminium = value; } }
-        public static double StandCupper { get { return m_bStandCupper; } set { m_bStandCupper = value; } }
+        public static double StandColorSurface { get { return m_dStandColorSurface; } set { m_dStandColorSurface = value; } }
+        public static double StandColorWell { get { return m_dStandColorWell; } set { m_dStandColorWell = value; } }
+        public static double StandPhFrom { get { return m_dStandPhFrom; } set { m_dStandPhFrom = value; } }
+        public static double StandPhTo { get { return m_dStandPhTo; } set { m_dStandPhTo = value; } }
+        public static double StandIronSurface { get { return m_dStandIronSurface; } set { m_dStandIronSurface = value; } }
+        public static double StandIronWell { get { return m_dStandIronWell; } set { m_dStandIronWell = value; } }
+        public static double StandManganeseSurface { get { return m_dStandManganeseSurface; } set { m_dStandManganeseSurface = value; } }
+        public static double StandManganeseWell { get { return m_dStandManganeseWell; } set { m_dStandManganeseWell = value; } }
+        public static double StandTurbidity { get { return m_dStandTurbidity; } set { m_dStandTurbidity = value; } }
+        public static double StandTDS { get { return m_dStandTDS; } set { m_dStandTDS = value; } }
+        public static double StandTa { get { return m_dStandTa; } set { m_dStandTa = value; } }
+        public static double StandTh { get { return m_dStandTh; } set { m_dStandTh = value; } }
+        public static double StandChlorides { get { return m_dStandChlorides; } set { m_dStandChlorides = value; } }
+        public static double StandCalcium { get { return m_dStandCalcium; } set { m_dStandCalcium = value; } }
+        public static double StandMagnesium { get { return m_dStandMagnesium; } set { m_dStandMagnesium = value; } }
+        public static double StandAmmonia { get { return m_dStandAmmonia; } set { m_dStandAmmonia = value; } }
+        public static double StandNitrite { get { return m_dStandNitrite; } set { m_dStandNitrite = value; } }
+        public static double StandNitrate { get { return m_dStandNitrate; } set { m_dStandNitrate = value; } }
+        public static double StandSulfate { get { return m_dStandSulfate; } set { m_dStandSulfate = value; } }
+        public static double StandFloride { get { return m_dStandFloride; } set { m_dStandFloride = value; } }
+        public static double StandSilica { get { return m_dStandSilica; } set { m_dStandSilica = value; } }
+        public static double StandDo { get { return m_dStandDo; } set { m_dStandDo = value; } }	//1mg/l da = 33.91kPa
+        public static double StandCod { get { return m_dStandCod; } set { m_dStandCod = value; } }
+        public static double StandPhosphate { get { return m_dStandPhosphate; } set { m_dStandPhosphate = value; } }
+        public static double StandAluminium { get { return m_dStandAluminium; } set { m_dStandAluminium = value; } }
+        public static double StandCupper { get { return m_dStandCupper; } set { m_dStandCupper = value; } }
 
-        public static double TDSConst { get { return m_bTDSConst; } set { m_bTDSConst = value; } }
-        public static double ThConst { get { return m_bThConst; } set { m_bThConst = value; } }
-        public static double CalciumConst { get { return m_bTCalciumConst; } set { m_bTCalciumConst = value; } }
-        public static double MagnesiumConst { get { return m_bTMagnesiumConst; } set { m_bTMagnesiumConst = value; } }
+        public static double TDSConst { get { return m_dTDSConst; } set { m_dTDSConst = value; } }
+        public static double ThConst { get { return m_dThConst; } set { m_dThConst = value; } }
+        public static double CalciumConst { get { return m_dCalciumConst; } set { m_dCalciumConst = value; } }
+        public static double MagnesiumConst { get { return m_dMagnesiumConst; } set { m_dMagnesiumConst = value; } }
 
         public static int DateID { get { return m_nDateID; } set { m_nDateID = value; } }
 
@@ -86,37 +86,37 @@ namespace Lap
         private static bool m_bEditConstants = false;
         private static bool m_bConfigChemists = false;
 
-		private static double m_bStandColorSurface = 0;
-		private static double m_bStandColorWell = 0;
-        private static double m_bStandPhFrom = 0;
-        private static double m_bStandPhTo = 0;
-		private static double m_bStandIronSurface = 0;
-		private static double m_bStandIronWell = 0;
-		private static double m_bStandManganeseSurface = 0;
-		private static double m_bStandManganeseWell = 0;
-		private static double m_bStandTurbidity = 0;
-		private static double m_bStandTDS = 0;
-		private static double m_bStandTa = 0;
-		private static double m_bStandTh = 0;
-		private static double m_bStandChlorides = 0;
-		private static double m_bStandCalcium = 0;
-		private static double m_bStandMagnesium = 0;
-		private static double m_bStandAmmonia = 0;
-		private static double m_bStandNitrite = 0;
-		private static double m_bStandNitrate = 0;
-		private static double m_bStandSulfate = 0;
-		private static double m_bStandFloride = 0;
-		private static double m_bStandSilica = 0;
-		private static double m_bStandDo = 0;	//1mg/l da = 33.91kPa
-		private static double m_bStandCod = 0;
-        private static double m_bStandPhosphate = 0;
-        private static double m_bStandAluminium = 0;
-        private static double m_bStandCupper = 0;
+		private static double m_dStandColorSurface = 0;
+		private static double m_dStandColorWell = 0;
+        private static double m_dStandPhFrom = 0;
+        private static double m_dStandPhTo = 0;
+		private static double m_dStandIronSurface = 0;
+		private static double m_dStandIronWell = 0;
+		private static double m_dStandManganeseSurface = 0;
+		private static double m_dStandManganeseWell = 0;
+		private static double m_dStandTurbidity = 0;
+		private static double m_dStandTDS = 0;
+		private static double m_dStandTa = 0;
+		private static double m_dStandTh = 0;
+		private static double m_dStandChlorides = 0;
+		private static double m_dStandCalcium = 0;
+		private static double m_dStandMagnesium = 0;
+		private static double m_dStandAmmonia = 0;
+		private static double m_dStandNitrite = 0;
+		private static double m_dStandNitrate = 0;
+		private static double m_dStandSulfate = 0;
+		private static double m_dStandFloride = 0;
+		private static double m_dStandSilica = 0;
+		private static double m_dStandDo = 0;	//1mg/l da = 33.91kPa
+		private static double m_dStandCod = 0;
+        private static double m_dStandPhosphate = 0;
+        private static double m_dStandAluminium = 0;
+        private static double m_dStandCupper = 0;
 
-        private static double m_bTDSConst = 0;   //Want it as field so user can change it in future
-        private static double m_bThConst = 0;
-        private static double m_bTCalciumConst = 0;
-        private static double m_bTMagnesiumConst = 0;
+        private static double m_dTDSConst = 0;   //Want it as field so user can change it in future
+        private static double m_dThConst = 0;
+        private static double m_dCalciumConst = 0;
+        private static double m_dMagnesiumConst = 0;
 
         private static int m_nDateID = 0;  //Id registrovani datum za pretragu   
     }
