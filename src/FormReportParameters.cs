@@ -658,17 +658,17 @@ namespace Lap
         }
         private void txtbComment_TextChanged(object sender, EventArgs e)
         {
-            label_CommentLetter.Text = ((510) - (txtbComment.Text.Length)).ToString();
+            label_CommentLetter.Text = (txtbComment.MaxLength - txtbComment.Text.Length).ToString();
         }
 
         private void txtbHeaderMessage_TextChanged(object sender, EventArgs e)
         {
-            label_MessageLetter.Text = ((255) - (txtbHeaderMessage.Text.Length)).ToString();
+            label_MessageLetter.Text = (txtbHeaderMessage.MaxLength - txtbHeaderMessage.Text.Length).ToString();
         }
 
         private void txtbRecipient_TextChanged(object sender, EventArgs e)
         {
-            label_NameLetter.Text = ((150) - (txtbRecipient.Text.Length)).ToString();
+            label_NameLetter.Text = (txtbRecipient.MaxLength - txtbRecipient.Text.Length).ToString();
         }
 
     }
