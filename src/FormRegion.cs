@@ -1139,16 +1139,16 @@ namespace Lap
 				}
 			}
 		}
-		private void ShowWellTextBox(bool a)
+		private void ShowWellTextBox(bool bShow)
 		{
-			labStaWellType.Visible = a;
-			txtbStaWellType.Visible = a;
-			labStaPipeDiam.Visible = a;
-			txtbStaPipeDiam.Visible = a;
-			labStaWellDeep.Visible = a;
-			txtbStaWellDeep.Visible = a;
-			labStaConstYear.Visible = a;
-			txtbStaConstYear.Visible = a;
+			labStaWellType.Visible = bShow;
+			txtbStaWellType.Visible = bShow;
+			labStaPipeDiam.Visible = bShow;
+			txtbStaPipeDiam.Visible = bShow;
+			labStaWellDeep.Visible = bShow;
+			txtbStaWellDeep.Visible = bShow;
+			labStaConstYear.Visible = bShow;
+			txtbStaConstYear.Visible = bShow;
 		}
 
 		private void ClearAllControl(object sender, System.EventArgs e)

@@ -33,10 +33,10 @@ namespace Lap
         public int m_nCategories = 0;  // rows per page M
         public int m_nRows = 0;        // total row
         public int m_nStartRow = 0;
-        int s = 0; // !!! this variable work with m_nStartRow  that's the last counter
+        int m_nLastRow = 0; // !!! this variable work with m_nStartRow  that's the last counter
         int SQLField = 0;
         int Col = 1; // to know how many column have been drawn
-        int Comment = 1; //to take a page comment fourm DB
+        int PageNum = 1; //to take a page comment fourm DB
         int[] selectedItemIndex = null;
         string m_strOrgComm = ""; // take the comment from DB 
 
@@ -331,13 +331,13 @@ namespace Lap
                             dTableRepPar.Rows[i][Col] = "-";
                         }
                         SQLField++;
-                        s = i;
+                        m_nLastRow = i;
                     }
                     Col++;
                     if (Col >= 5)//We have added 4 colmoun
                     {
                         Col = 1;
-                        m_nStartRow = s + 1;
+                        m_nStartRow = m_nLastRow + 1;
                         m_nRows = m_nRows + m_nCategories;
                     }
                 }
@@ -626,7 +626,7 @@ namespace Lap
         private void AddPageComment(int LastRow) //to fill the last cell in the row witch Will have this Page comment
         {
             string comm="";
-            cmd2 = new System.Data.OleDb.OleDbCommand("select Comment from PageResult where Num=" + Comment, conn);
+            cmd2 = new System.Data.OleDb.OleDbCommand("select Comment from PageResult where Num=" + PageNum, conn);
             reader2 = cmd2.ExecuteReader();
             while (reader2.Read())
             {
@@ -642,7 +642,7 @@ namespace Lap
                 dTableRepPar.Rows[LastRow][5] = comm + "\nمرسل لسيادتكم للتفضل بالعلم واتخاذ اللازم\n\t\t\t\t\t\t\t\t\t\tوتفضلو سيادتكم بقبول وافر التحية";
             }
             reader2.Close();
-            Comment++;
+            PageNum++;
         }
 
         private void FormReportParameters_KeyDown(object sender, KeyEventArgs e)
