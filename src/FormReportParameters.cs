@@ -118,78 +118,91 @@ namespace Lap
         private void butShowReport_Click(object sender, EventArgs e)
         {
             m_strRecipient = txtbRecipient.Text;
-            m_strHeaderMessage = txtbHeaderMessage.Text;
             m_strComment= txtbComment.Text + "\nمرسل لسيادتكم للتفضل بالعلم واتخاذ اللازم\n\t\t\t\t\t\t\t\t\t\tوتفضلو سيادتكم بقبول وافر التحية";
 
             if (txtbHeaderMessage.Text.Length > 255)//DBlen=255
             {
-                txtbHeaderMessage.Text = txtbHeaderMessage.Text.Substring(0, 254);
+                txtbHeaderMessage.Text = txtbHeaderMessage.Text.Substring(0, 255);
             }
+            m_strHeaderMessage = txtbHeaderMessage.Text;
 
             //2: update Reporting Parameters
-            conn.Open();
-            SQL = "update ReportLabels set ";
-            SQL = SQL + "Reciver=?";
-            SQL = SQL + ",Message=?";
+            try
+            {
+                conn.Open();
+                SQL = "update ReportLabels set ";
+                SQL = SQL + "Reciver=?";
+                SQL = SQL + ",Message=?";
 
-            //-save the selected sample order from the group box
-            SQL = SQL + ",TheDate=" + Convert.ToString(chlbSelected.GetItemChecked(0));
-            SQL = SQL + ",Type=" + Convert.ToString(chlbSelected.GetItemChecked(1));
-            SQL = SQL + ",Region=" + Convert.ToString(chlbSelected.GetItemChecked(2));//we use here the region field>>only changing the name in chlb
-            SQL = SQL + ",LineName=" + Convert.ToString(chlbSelected.GetItemChecked(3));
-            SQL = SQL + ",PlaceName=" + Convert.ToString(chlbSelected.GetItemChecked(4));
-            SQL = SQL + ",SampleSource=" + Convert.ToString(chlbSelected.GetItemChecked(5));
-            SQL = SQL + ",Taste=" + Convert.ToString(chlbSelected.GetItemChecked(6));
-            SQL = SQL + ",Odor=" + Convert.ToString(chlbSelected.GetItemChecked(7));
-            SQL = SQL + ",Color=" + Convert.ToString(chlbSelected.GetItemChecked(8));
-            SQL = SQL + ",Temperature=" + Convert.ToString(chlbSelected.GetItemChecked(9));
-            SQL = SQL + ",PH=" + Convert.ToString(chlbSelected.GetItemChecked(10));
-            SQL = SQL + ",Turbidity=" + Convert.ToString(chlbSelected.GetItemChecked(11));
-            SQL = SQL + ",Conductivity=" + Convert.ToString(chlbSelected.GetItemChecked(12));
-            SQL = SQL + ",TDS=" + Convert.ToString(chlbSelected.GetItemChecked(13));
-            SQL = SQL + ",ResidualChlorine=" + Convert.ToString(chlbSelected.GetItemChecked(14));
-            SQL = SQL + ",TotalAlkalinity=" + Convert.ToString(chlbSelected.GetItemChecked(15));
-            SQL = SQL + ",TotalHardness=" + Convert.ToString(chlbSelected.GetItemChecked(16));
-            SQL = SQL + ",TemporaryHardness=" + Convert.ToString(chlbSelected.GetItemChecked(17));
-            SQL = SQL + ",PermanentHardness=" + Convert.ToString(chlbSelected.GetItemChecked(18));
-            SQL = SQL + ",Chloride=" + Convert.ToString(chlbSelected.GetItemChecked(19));
-            SQL = SQL + ",Calcium=" + Convert.ToString(chlbSelected.GetItemChecked(20));
-            SQL = SQL + ",Magnesium=" + Convert.ToString(chlbSelected.GetItemChecked(21));
-            SQL = SQL + ",Ammonia=" + Convert.ToString(chlbSelected.GetItemChecked(22));
-            SQL = SQL + ",Nitrite=" + Convert.ToString(chlbSelected.GetItemChecked(23));
-            SQL = SQL + ",Nitrate=" + Convert.ToString(chlbSelected.GetItemChecked(24));
-            SQL = SQL + ",Sulfate=" + Convert.ToString(chlbSelected.GetItemChecked(25));
-            SQL = SQL + ",Floride=" + Convert.ToString(chlbSelected.GetItemChecked(26));
-            SQL = SQL + ",Silica=" + Convert.ToString(chlbSelected.GetItemChecked(27));
-            SQL = SQL + ",DissolvedOxygen=" + Convert.ToString(chlbSelected.GetItemChecked(28));
-            SQL = SQL + ",ConsumedOxygen=" + Convert.ToString(chlbSelected.GetItemChecked(29));
-            SQL = SQL + ",Iron=" + Convert.ToString(chlbSelected.GetItemChecked(30));
-            SQL = SQL + ",Manganese=" + Convert.ToString(chlbSelected.GetItemChecked(31));
-            SQL = SQL + ",Phosphate=" + Convert.ToString(chlbSelected.GetItemChecked(32));
-            SQL = SQL + ",Aluminium=" + Convert.ToString(chlbSelected.GetItemChecked(33));
-            SQL = SQL + ",Cupper=" + Convert.ToString(chlbSelected.GetItemChecked(34));
-            SQL = SQL + ",AlgaCount=" + Convert.ToString(chlbSelected.GetItemChecked(35));
-            SQL = SQL + ",BacterologicalTest=" + Convert.ToString(chlbSelected.GetItemChecked(36));
-            SQL = SQL + ",MicrobiologicalTest=" + Convert.ToString(chlbSelected.GetItemChecked(37));
-            SQL = SQL + ",RecordResult=" + Convert.ToString(chlbSelected.GetItemChecked(38));
-            SQL = SQL + ",Phone=" + Convert.ToString(chlbSelected.GetItemChecked(39));
+                //-save the selected sample order from the group box
+                SQL = SQL + ",TheDate=" + Convert.ToString(chlbSelected.GetItemChecked(0));
+                SQL = SQL + ",Type=" + Convert.ToString(chlbSelected.GetItemChecked(1));
+                SQL = SQL + ",Region=" + Convert.ToString(chlbSelected.GetItemChecked(2));//we use here the region field>>only changing the name in chlb
+                SQL = SQL + ",LineName=" + Convert.ToString(chlbSelected.GetItemChecked(3));
+                SQL = SQL + ",PlaceName=" + Convert.ToString(chlbSelected.GetItemChecked(4));
+                SQL = SQL + ",SampleSource=" + Convert.ToString(chlbSelected.GetItemChecked(5));
+                SQL = SQL + ",Taste=" + Convert.ToString(chlbSelected.GetItemChecked(6));
+                SQL = SQL + ",Odor=" + Convert.ToString(chlbSelected.GetItemChecked(7));
+                SQL = SQL + ",Color=" + Convert.ToString(chlbSelected.GetItemChecked(8));
+                SQL = SQL + ",Temperature=" + Convert.ToString(chlbSelected.GetItemChecked(9));
+                SQL = SQL + ",PH=" + Convert.ToString(chlbSelected.GetItemChecked(10));
+                SQL = SQL + ",Turbidity=" + Convert.ToString(chlbSelected.GetItemChecked(11));
+                SQL = SQL + ",Conductivity=" + Convert.ToString(chlbSelected.GetItemChecked(12));
+                SQL = SQL + ",TDS=" + Convert.ToString(chlbSelected.GetItemChecked(13));
+                SQL = SQL + ",ResidualChlorine=" + Convert.ToString(chlbSelected.GetItemChecked(14));
+                SQL = SQL + ",TotalAlkalinity=" + Convert.ToString(chlbSelected.GetItemChecked(15));
+                SQL = SQL + ",TotalHardness=" + Convert.ToString(chlbSelected.GetItemChecked(16));
+                SQL = SQL + ",TemporaryHardness=" + Convert.ToString(chlbSelected.GetItemChecked(17));
+                SQL = SQL + ",PermanentHardness=" + Convert.ToString(chlbSelected.GetItemChecked(18));
+                SQL = SQL + ",Chloride=" + Convert.ToString(chlbSelected.GetItemChecked(19));
+                SQL = SQL + ",Calcium=" + Convert.ToString(chlbSelected.GetItemChecked(20));
+                SQL = SQL + ",Magnesium=" + Convert.ToString(chlbSelected.GetItemChecked(21));
+                SQL = SQL + ",Ammonia=" + Convert.ToString(chlbSelected.GetItemChecked(22));
+                SQL = SQL + ",Nitrite=" + Convert.ToString(chlbSelected.GetItemChecked(23));
+                SQL = SQL + ",Nitrate=" + Convert.ToString(chlbSelected.GetItemChecked(24));
+                SQL = SQL + ",Sulfate=" + Convert.ToString(chlbSelected.GetItemChecked(25));
+                SQL = SQL + ",Floride=" + Convert.ToString(chlbSelected.GetItemChecked(26));
+                SQL = SQL + ",Silica=" + Convert.ToString(chlbSelected.GetItemChecked(27));
+                SQL = SQL + ",DissolvedOxygen=" + Convert.ToString(chlbSelected.GetItemChecked(28));
+                SQL = SQL + ",ConsumedOxygen=" + Convert.ToString(chlbSelected.GetItemChecked(29));
+                SQL = SQL + ",Iron=" + Convert.ToString(chlbSelected.GetItemChecked(30));
+                SQL = SQL + ",Manganese=" + Convert.ToString(chlbSelected.GetItemChecked(31));
+                SQL = SQL + ",Phosphate=" + Convert.ToString(chlbSelected.GetItemChecked(32));
+                SQL = SQL + ",Aluminium=" + Convert.ToString(chlbSelected.GetItemChecked(33));
+                SQL = SQL + ",Cupper=" + Convert.ToString(chlbSelected.GetItemChecked(34));
+                SQL = SQL + ",AlgaCount=" + Convert.ToString(chlbSelected.GetItemChecked(35));
+                SQL = SQL + ",BacterologicalTest=" + Convert.ToString(chlbSelected.GetItemChecked(36));
+                SQL = SQL + ",MicrobiologicalTest=" + Convert.ToString(chlbSelected.GetItemChecked(37));
+                SQL = SQL + ",RecordResult=" + Convert.ToString(chlbSelected.GetItemChecked(38));
+                SQL = SQL + ",Phone=" + Convert.ToString(chlbSelected.GetItemChecked(39));
    
-            cmd = new System.Data.OleDb.OleDbCommand(SQL, conn);
-            cmd.Parameters.AddWithValue("@Reciver", txtbRecipient.Text);
-            cmd.Parameters.AddWithValue("@Message", txtbHeaderMessage.Text);
-            cmd.ExecuteNonQuery();
+                cmd = new System.Data.OleDb.OleDbCommand(SQL, conn);
+                cmd.Parameters.AddWithValue("@Reciver", txtbRecipient.Text);
+                cmd.Parameters.AddWithValue("@Message", txtbHeaderMessage.Text);
+                cmd.ExecuteNonQuery();
 
-            //3: fill ReportingParameters table
-            //create infrastructure
-            dTableRepPar = new System.Data.DataTable();
-            dTableRepPar.Columns.Add("Col1", typeof(string));   //samples name column
-            dTableRepPar.Columns.Add("Col2", typeof(string));   //first sample column
-            dTableRepPar.Columns.Add("Col3", typeof(string));   //second sample column
-            dTableRepPar.Columns.Add("Col4", typeof(string));   //third sample column
-            dTableRepPar.Columns.Add("Col5", typeof(string));   //fourth sample column
-            dTableRepPar.Columns.Add("Comment1", typeof(string));//page comment
+                //3: fill ReportingParameters table
+                //create infrastructure
+                dTableRepPar = new System.Data.DataTable();
+                dTableRepPar.Columns.Add("Col1", typeof(string));   //samples name column
+                dTableRepPar.Columns.Add("Col2", typeof(string));   //first sample column
+                dTableRepPar.Columns.Add("Col3", typeof(string));   //second sample column
+                dTableRepPar.Columns.Add("Col4", typeof(string));   //third sample column
+                dTableRepPar.Columns.Add("Col5", typeof(string));   //fourth sample column
+                dTableRepPar.Columns.Add("Comment1", typeof(string));//page comment
 
-            FillDataTable();// fill our dataTable with samples
+                FillDataTable();// fill our dataTable with samples
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
+                return;
+            }
+            finally
+            {
+                if (reader != null) reader.Close();
+                conn.Close();
+            }
 
             //4: go back to the print preview form
             FormPrintPreview frmprev = new FormPrintPreview();
@@ -289,7 +302,7 @@ namespace Lap
             cmd = new System.Data.OleDb.OleDbCommand(SQL, conn);
             reader = cmd.ExecuteReader();
 
-            while (reader.Read())
+            while (m_nCategories > 0 && reader.Read())
             {
                 if (m_bSingleReport)
                 {

@@ -116,6 +116,30 @@ namespace Lap.Tests
         }
 
         [Fact]
+        public void AReportOfNoAnalysesIsEmptyAndADatabaseErrorIsShown()
+        {
+            AddRecord(1210, "الشرق", "محطة", "خط 1", "محطة أ");
+            Report("butRecordReport", parameters => Get<RadioButton>(parameters, "radbSelected").Checked = true, preview =>
+            {
+                Assert.Empty(preview.dTablePrev.Rows);
+                Assert.Equal(1, Pages(preview));
+            }, 0);
+            WithMain(main =>
+            {
+                Get<ListBox>(main, "lisbDays").SelectedIndex = 0;
+                Modal<FormReportParameters>(() => Click(main, "butDayReport"), parameters =>
+                {
+                    // the labels' table goes, as when the database fails
+                    Exec("ALTER TABLE ReportLabels RENAME TO ReportLabels1");
+                    WithMessageBoxes(() => Click(parameters, "butDetailedReport"));
+                    Assert.Contains("no such table: ReportLabels", Assert.Single(MessageBoxes));
+                    MessageBoxes.Clear();
+                    Assert.False(ConnectionOpen(parameters));
+                });
+            });
+        }
+
+        [Fact]
         public void TheMainReportsJudgeEachSampleAgainstTheStandards()
         {
             Exec("UPDATE Standards SET Iron_Surface = 0.3, Iron_Well = 1, PH_From = 6.5, PH_To = 8.5");

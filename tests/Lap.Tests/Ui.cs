@@ -71,6 +71,13 @@ namespace Lap.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
+        // whether the form's database connection is still open
+        protected static bool ConnectionOpen(Form form)
+        {
+            object conn = Get<object>(form, "conn");
+            return conn.GetType().GetProperty("State").GetValue(conn, null).ToString() == "Open";
+        }
+
         protected static void Click(Form form, string button)
         {
             Get<Button>(form, button).PerformClick();
