@@ -177,51 +177,64 @@ namespace Lap
                 n = 0;
                 lblCount.Text = "0";
 
-                if (conn.State == ConnectionState.Closed)
-                    conn.Open();
-                cmd = new OleDbCommand(SQL, conn);
-                if (combType.SelectedIndex != 0)
-                    cmd.Parameters.AddWithValue("@StationType", combType.Text);
-                if (combRegion.SelectedIndex != 0)
-                    cmd.Parameters.AddWithValue("@RegionName", combRegion.Text);
-                reader = cmd.ExecuteReader();
-                while (reader.Read())
+                try
                 {
-                	dTableReports.Rows.Add();
+                    if (conn.State == ConnectionState.Closed)
+                        conn.Open();
+                    cmd = new OleDbCommand(SQL, conn);
+                    if (combType.SelectedIndex != 0)
+                        cmd.Parameters.AddWithValue("@StationType", combType.Text);
+                    if (combRegion.SelectedIndex != 0)
+                        cmd.Parameters.AddWithValue("@RegionName", combRegion.Text);
+                    reader = cmd.ExecuteReader();
+                    while (reader.Read())
+                    {
+                    	dTableReports.Rows.Add();
 					dTableReports.Rows[n][0] = reader.GetString(0);
 					dTableReports.Rows[n][1] = reader.GetString(1);
 					dTableReports.Rows[n][2] = reader.GetString(2);
-                    n++;
-                    item1 = new ListViewItem("item1", 0); 
-                    item1.Text = reader.GetString(0);
-                    item1.SubItems.Add(reader.GetString(1));
-                    item1.SubItems.Add(reader.GetString(2));
-                    listView1.Items.AddRange(new ListViewItem[] { item1 });
-                }
-                reader.Close();
+                        n++;
+                        item1 = new ListViewItem("item1", 0); 
+                        item1.Text = reader.GetString(0);
+                        item1.SubItems.Add(reader.GetString(1));
+                        item1.SubItems.Add(reader.GetString(2));
+                        listView1.Items.AddRange(new ListViewItem[] { item1 });
+                    }
+                    reader.Close();
 
-                lblCount.Text = n.ToString();
+                    lblCount.Text = n.ToString();
 
-                cmd = new OleDbCommand(SQL_Count, conn);
-                if (combType.SelectedIndex != 0)
-                    cmd.Parameters.AddWithValue("@StationType", combType.Text);
-                if (combRegion.SelectedIndex != 0)
-                    cmd.Parameters.AddWithValue("@RegionName", combRegion.Text);
-                reader = cmd.ExecuteReader();
-                reader.Read();
-                lblAll.Text = reader.GetValue(0).ToString();
+                    cmd = new OleDbCommand(SQL_Count, conn);
+                    if (combType.SelectedIndex != 0)
+                        cmd.Parameters.AddWithValue("@StationType", combType.Text);
+                    if (combRegion.SelectedIndex != 0)
+                        cmd.Parameters.AddWithValue("@RegionName", combRegion.Text);
+                    reader = cmd.ExecuteReader();
+                    reader.Read();
+                    lblAll.Text = reader.GetValue(0).ToString();
 				
-                reader.Close();
+                    reader.Close();
 
-                conn.Close();
-                if (listView1.Items.Count > 3)
-                    butShowReport.Enabled = true;
-                else
-                    butShowReport.Enabled = false;
+                    conn.Close();
+                    if (listView1.Items.Count > 3)
+                        butShowReport.Enabled = true;
+                    else
+                        butShowReport.Enabled = false;
                 
-                m_dCount = lblAll.Text == "0" ? 0 : (Convert.ToDouble(lblCount.Text) / Convert.ToDouble(lblAll.Text)) * 100;
-                n = Convert.ToInt32(m_dCount);
-                lblPercent.Text = n.ToString();           
+                    m_dCount = lblAll.Text == "0" ? 0 : (Convert.ToDouble(lblCount.Text) / Convert.ToDouble(lblAll.Text)) * 100;
+                    n = Convert.ToInt32(m_dCount);
+                    lblPercent.Text = n.ToString();           
+                }
+                catch (Exception err)
+                {
+                    MessageBox.Show(err.ToString());
+                }
+                finally
+                {
+                    if (reader != null)
+                        reader.Close();
+                    conn.Close();
+                }
             }
         }
 		
@@ -252,6 +265,12 @@ namespace Lap
                 m_DatePeriod = combDate.Text;
                 txtbDay1.Focus();
             }
+        }
+
+        private void FormMissingPlaces_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (conn != null)
+                conn.Close();
         }
 
         private void MissingPlaces_Load(object sender, EventArgs e)
@@ -1017,6 +1036,7 @@ namespace Lap
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "مناطق لم يتم ادخالها";
 			this.Load += new System.EventHandler(this.MissingPlaces_Load);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormMissingPlaces_FormClosing);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormMissingPlaces_KeyDown);
 			((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
 			this.groupBox1.ResumeLayout(false);

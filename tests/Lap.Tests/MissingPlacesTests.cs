@@ -85,8 +85,10 @@ namespace Lap.Tests
         [Fact]
         public void ItRefusesNoTypeAndAnIncompleteDate()
         {
+            FormMissingPlaces shown = null;
             FromMain<FormMissingPlaces>("butMissingPlaces", form =>
             {
+                shown = form;
                 Click(form, "butGo");
                 Assert.Equal("يجب إدخال التاريخ بشكل صحيح", Error(form, "txtbYear1"));
                 Choose(form, "combDate", "من");
@@ -98,6 +100,24 @@ namespace Lap.Tests
                 Click(form, "butGo");
                 Assert.Equal("يجب إختيار النوع", Error(form, "combType"));
                 Assert.Empty(Get<ListView>(form, "listView1").Items);
+            });
+            Assert.False(ConnectionOpen(shown));
+        }
+
+        [Fact]
+        public void ADatabaseErrorIsShown()
+        {
+            FromMain<FormMissingPlaces>("butMissingPlaces", form =>
+            {
+                Date(form, "1", "10", "12", "2026");
+                // the records' table goes, as when the database fails
+                Exec("ALTER TABLE Data RENAME TO Data1");
+                WithMessageBoxes(() => Click(form, "butGo"));
+                Assert.Contains("no such table: Data", Assert.Single(MessageBoxes));
+                MessageBoxes.Clear();
+                Assert.False(ConnectionOpen(form));
+                Exec("ALTER TABLE Data1 RENAME TO Data");
+                Assert.Equal("4", Go(form)[4]);
             });
         }
     }
