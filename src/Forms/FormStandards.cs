@@ -153,6 +153,7 @@ namespace Lap.Forms
             catch (Exception exception1)
             {
                 MessageBox.Show(exception1.ToString());
+                return;
             }
             Global.StandColorSurface = Convert.ToDouble(this.txtbSurfaceColor.Text);
             Global.StandColorWell = Convert.ToDouble(this.txtbWellColor.Text);

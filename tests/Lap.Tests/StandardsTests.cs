@@ -41,6 +41,22 @@ namespace Lap.Tests
         }
 
         [Fact]
+        public void ASaveThatFailsKeepsTheFormAndTheStandards()
+        {
+            FromMain<FormStandards>("butStandards", standards =>
+            {
+                Type(standards, "txtbTDS", "900");
+                // the table goes, as when the database fails
+                Exec("ALTER TABLE Standards RENAME TO Standards1");
+                WithMessageBoxes(() => Click(standards, "butSave"));
+                Assert.Contains("no such table: Standards", Assert.Single(MessageBoxes));
+                MessageBoxes.Clear();
+                Assert.True(standards.Visible);
+            });
+            Assert.Equal(1000, Global.StandTDS);
+        }
+
+        [Fact]
         public void ABoxRefusesAKeyThatIsNotANumber()
         {
             FromMain<FormStandards>("butStandards", standards =>
