@@ -98,8 +98,9 @@ namespace Lap
                 }
                 reader.Close();
             }
-            catch
+            catch (Exception err)
             {
+                MessageBox.Show(err.ToString());
             }
             finally
             {
@@ -163,8 +164,9 @@ namespace Lap
                     }
                     reader.Close();
                 }
-                catch
+                catch (Exception err)
                 {
+                    MessageBox.Show(err.ToString());
                 }
                 finally
                 {
@@ -216,8 +218,9 @@ namespace Lap
                     }
                     reader.Close();
                 }
-                catch
+                catch (Exception err)
                 {
+                    MessageBox.Show(err.ToString());
                 }
                 finally
                 {

@@ -150,8 +150,10 @@ namespace Lap
 					lblTotalPlacesCount.Text = reader.GetValue(0).ToString();
 				}
 			}
-			catch
-			{}
+			catch(Exception excp)
+			{
+				MessageBox.Show(excp.ToString());
+			}
 			finally
 			{
 				if(reader != null) reader.Close();
@@ -348,8 +350,10 @@ namespace Lap
 						lblServicesCount.Text = reader.GetValue(0).ToString();
 					}
 				}
-				catch
-				{}
+				catch(Exception excp)
+				{
+					MessageBox.Show(excp.ToString());
+				}
 				finally
 				{
 					if(reader != null) reader.Close();
@@ -485,7 +489,10 @@ namespace Lap
 					butStationEdit.Enabled = false;
 					butStationDel.Enabled = false;
 				}
-				catch{}
+				catch(Exception excp)
+				{
+					MessageBox.Show(excp.ToString());
+				}
 				try
 				{
 					combRegName.SelectedIndex = m_nSelectedIndex;
@@ -654,7 +661,7 @@ namespace Lap
 				ClearAllControl(sender,e);
 				try
 				{
-					lisbSta.SetSelected(m_nSelectedIndex, true);
+					combLineName.SelectedIndex = m_nSelectedIndex;
 				}
 				catch
 				{
@@ -843,7 +850,6 @@ namespace Lap
 				{
 					m_strOldName = lisbSta.Text;
 					m_nSelectedIndex = lisbSta.SelectedIndex;
-					lisbSta.Items.Remove(lisbSta.SelectedItem);
 					if(conn.State == ConnectionState.Closed)
 					{
 						conn.Open();
@@ -852,10 +858,14 @@ namespace Lap
 					cmd.ExecuteNonQuery();
 					cmd = CreateCommand("DELETE FROM Data WHERE Region=? AND PlaceName=? AND Type = ?", combRegName.Text, m_strOldName, m_strOldType);
 					cmd.ExecuteNonQuery();
+					lisbSta.Items.Remove(lisbSta.SelectedItem);
 					txtbStaName.Text = "";
 					txtbStaFeedSrc.Text = "";
 				}
-				catch{}
+				catch(Exception excp)
+				{
+					MessageBox.Show(excp.ToString());
+				}
 				ClearAllControl(sender,e);
 				try
 				{
@@ -1241,6 +1251,11 @@ namespace Lap
 
 			Close();
 		}
+
+		private void RegionForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		{
+			if(conn != null) conn.Close();
+		}
         #endregion
 
         #region Form Key Events
@@ -1268,8 +1283,8 @@ namespace Lap
 			{
 				if(frmFindRegion.lstViewRegion.Text != "هذه المدينة أو القرية غير موجودة") combRegName.Text = frmFindRegion.lstViewRegion.SelectedItems[0].Text;
 				combRegName_SelectedIndexChanged(sender, e);
-				butFind.Enabled = true;
 			}
+			butFind.Enabled = true;
             butStationCancel_Click(sender, e);
 		}
         #endregion
@@ -2395,6 +2410,7 @@ namespace Lap
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "المناطق";
 			this.Load += new System.EventHandler(this.RegionForm_Load);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.RegionForm_FormClosing);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.RegionForm_KeyDown);
 			((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
 			this.panlDelete1.ResumeLayout(false);

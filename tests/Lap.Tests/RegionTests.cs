@@ -25,8 +25,10 @@ namespace Lap.Tests
         public void ARegionIsAddedRenamedAndDeleted()
         {
             AddRegionRows();
+            FormRegion shown = null;
             FromMain<FormRegion>("butRegions", region =>
             {
+                shown = region;
                 Click(region, "butRegAddNew");
                 Type(region, "txtbRegNewName", "الغرب");
                 Choose(region, "combWaterTypeRegion", "ارتوازي");
@@ -53,6 +55,7 @@ namespace Lap.Tests
                 Assert.Equal(new[] { "الغرب" }, Query("SELECT RegionName FROM RegionTable"));
                 Assert.Equal(new[] { "الغرب" }, Items(region, "combRegName"));
             });
+            Assert.False(ConnectionOpen(shown));
         }
     
         [Fact]
@@ -108,12 +111,16 @@ namespace Lap.Tests
                 Assert.Equal(new[] { "خط 2", "خط 3" }, Query("SELECT LineName FROM LineTable ORDER BY LineName"));
                 Assert.Equal(new[] { "خط 2", "خط 3" }, Items(region, "combLineName"));
 
-                Choose(region, "combLineName", "خط 3");
+                Choose(region, "combLineName", "خط 2");
                 Modal<FormMessage>(() => Click(region, "butDeleteLine"), message => Click(message, "butYes"));
-                Assert.Equal(new[] { "خط 2" }, Query("SELECT LineName FROM LineTable"));
+                Assert.Equal(new[] { "خط 3" }, Query("SELECT LineName FROM LineTable"));
+                Assert.Equal("خط 3", Get<ComboBox>(region, "combLineName").SelectedItem);
+                Assert.Equal(new[] { "محطة أ" }, Items(region, "lisbSta"));
+                Modal<FormMessage>(() => Click(region, "butDeleteLine"), message => Click(message, "butYes"));
+                Assert.Empty(Query("SELECT * FROM LineTable"));
                 Assert.Empty(Query("SELECT * FROM Regions WHERE StationType = 'محطة'"));
                 Assert.Empty(Query("SELECT * FROM Data"));
-                Assert.Equal(new[] { "خط 2" }, Items(region, "combLineName"));
+                Assert.Empty(Items(region, "combLineName"));
             });
         }
     
@@ -199,6 +206,30 @@ namespace Lap.Tests
         }
 
         [Fact]
+        public void ADatabaseErrorIsShownAndNothingLeavesTheLists()
+        {
+            AddRegionRows();
+            Exec("INSERT INTO RegionTable VALUES ('الغرب', 'سطحي')");
+            FromMain<FormRegion>("butRegions", region =>
+            {
+                Choose(region, "combRegName", "الشرق");
+                Choose(region, "combType", "شبكات");
+                Get<ListBox>(region, "lisbSta").SelectedIndex = 0;
+                // the places' table goes, as when the database fails
+                Exec("ALTER TABLE Regions RENAME TO Regions1");
+                Modal<FormMessage>(() => Click(region, "butStationDel"), message => Click(message, "butYes"));
+                Assert.Equal(new[] { "شارع النيل" }, Items(region, "lisbSta"));
+                Modal<FormMessage>(() => Click(region, "butRegRemove"), message => Click(message, "butYes"));
+                Assert.Equal(2, Query("SELECT * FROM RegionTable").Count);
+                Assert.Equal(2, Items(region, "combRegName").Length);
+                WithMessageBoxes(() => Choose(region, "combRegName", "الغرب"));
+            });
+            FromMain<FormRegion>("butRegions", region => { });
+            Assert.Equal(4, MessageBoxes.Count(m => m.Contains("no such table: Regions")));
+            MessageBoxes.Clear();
+        }
+
+        [Fact]
         public void PanelsAreOffWithoutTheRegionPermissions()
         {
             Exec("UPDATE TheUsers SET AddRegion = FALSE, EditRegion = FALSE, DeleteRegion = FALSE");
@@ -243,6 +274,26 @@ namespace Lap.Tests
         }
 
         [Fact]
+        public void TheSearchShowsADatabaseError()
+        {
+            AddRegionRows();
+            FromMain<FormRegion>("butRegions", region =>
+            {
+                Modal<FormFindRegion>(() => Click(region, "butFind"), find =>
+                {
+                    // the places' table goes, as when the database fails
+                    Exec("ALTER TABLE Regions RENAME TO Regions1");
+                    find.combPlaceName.Text = "محطة";
+                    WithMessageBoxes(() => Click(find, "butFind"));
+                    WithMessageBoxes(() => Click(find, "butFindAny"));
+                });
+                Modal<FormFindRegion>(() => Click(region, "butFind"), find => Assert.Empty(find.combPlaceName.Items));
+            });
+            Assert.Equal(3, MessageBoxes.Count(m => m.Contains("no such table: Regions")));
+            MessageBoxes.Clear();
+        }
+
+        [Fact]
         public void FindBySimilarNameByCodeAndWithNoKey()
         {
             AddRegionRows();
@@ -266,6 +317,7 @@ namespace Lap.Tests
                     find.comboBox_Code.SelectedIndex = find.comboBox_Code.Items.IndexOf("11");
                     Assert.Equal(new[] { "الشرق|خط 1" }, Results(find));
                 });
+                Assert.True(Get<Button>(region, "butFind").Enabled);
             });
         }
     }
