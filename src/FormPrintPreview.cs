@@ -132,13 +132,13 @@ namespace Lap
         {
             Graphics g = e.Graphics;
             Rectangle bounds = e.MarginBounds;
-            StringFormat rtl = new StringFormat(StringFormatFlags.DirectionRightToLeft);
-            StringFormat center = new StringFormat(StringFormatFlags.DirectionRightToLeft);
-            center.Alignment = StringAlignment.Center;
-            center.LineAlignment = StringAlignment.Center;
+            using (StringFormat rtl = new StringFormat(StringFormatFlags.DirectionRightToLeft))
+            using (StringFormat center = new StringFormat(StringFormatFlags.DirectionRightToLeft))
             using (Font font = new Font("Arial", 10F))
             using (Font bold = new Font("Arial", 11F, FontStyle.Bold))
             {
+                center.Alignment = StringAlignment.Center;
+                center.LineAlignment = StringAlignment.Center;
                 float y = bounds.Top;
                 if (m_nReport == 0)
                 {
